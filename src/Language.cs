@@ -68,8 +68,8 @@ namespace Languages.Localization
 
         private CultureInfo _Culture = new CultureInfo("en-US", false);
         /// <summary>
-        /// Kept in step with the en-US default culture; the constructor taking a culture does not
-        /// update it.
+        /// Set by the Culture setter, which the constructor taking a culture calls; "English" matches
+        /// the en-US default.
         /// </summary>
         private string _CultureNativeName = "English";
 
@@ -83,8 +83,7 @@ namespace Languages.Localization
 
         public Language(CultureInfo ci)
         {
-            _Culture = ci;
-            _rm = new ResourceManager("Languages." + _Culture.Name, typeof(Language).Assembly);
+            Culture = ci;
         }
 
         public CultureInfo Culture

@@ -24,6 +24,14 @@ namespace Languages.Tests
         }
 
         [Fact]
+        public void ConstructorTakingACultureReadsShqip()
+        {
+            Language language = new Language(new CultureInfo("sq-AL"));
+            Assert.Equal("Shqip", language.CultureNativeName);
+            Assert.Equal("Gjuha", language.GetString("LanguageLabel"));
+        }
+
+        [Fact]
         public void KeyComesBackWhenNoTextIsFound()
         {
             Language language = new Language();
